@@ -1,5 +1,8 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CommerceModel", "FK_ShoppingCart_Products", "Products", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(BriraTra.Data_Access.Product), "ShoppingCart", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BriraTra.Data_Access.ShoppingCart))]
+
 namespace BriraTra.Data_Access {
     using System;
     using System.ComponentModel;
@@ -7,6 +10,43 @@ namespace BriraTra.Data_Access {
     using System.Data.Objects.DataClasses;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
+
+    /// <summary>
+    /// There are no comments for Product in the schema.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="CommerceModel", Name="Product")]
+    public class Product : EntityObject {
+        /// <summary>
+        /// Create a new Product object.
+        /// </summary>
+        /// <param name="productID">Initial value of the ProductID property.</param>
+        public static Product CreateProduct(int productID) {
+            Product product = new Product();
+            product.ProductID = productID;
+            return product;
+        }
+
+        private int _ProductID;
+        /// <summary>
+        /// There are no comments for ProductID in the schema.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ProductID {
+            get {
+                return this._ProductID;
+            }
+            set {
+                if (this._ProductID != value) {
+                    this.ReportPropertyChanging("ProductID");
+                    this._ProductID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ProductID");
+                }
+            }
+        }
+    }
 
     /// <summary>
     /// There are no comments for ShoppingCart in the schema.

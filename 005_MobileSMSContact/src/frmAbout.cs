@@ -26,6 +26,7 @@ namespace MobileSMSContact
             content.Append("I'm available for consulting and contracting. ");
             content.Append("Feel free to contact me about Windows Mobile device application development. ").Append("<br/>").Append("<br/>");
             content.Append("<a href=\"zalneria@mail.com\">zalneria@mail.com</a>");
+            webBrowser.DocumentText = content.ToString();
         }
 
         private void menuItemBack_Click(object sender, EventArgs e)

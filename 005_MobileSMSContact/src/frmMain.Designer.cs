@@ -73,6 +73,7 @@ namespace MobileSMSContact
             // menuItemAbout
             // 
             this.menuItemAbout.Text = "&About";
+            this.menuItemAbout.Click += new System.EventHandler(this.menuItemAbout_Click);
             // 
             // menuItemExit
             // 

@@ -72,9 +72,9 @@ namespace MobileSMSContact
                 new List<Microsoft.WindowsMobile.PocketOutlook.Contact>();
             foreach (Microsoft.WindowsMobile.PocketOutlook.Contact contact in outlookSession.Contacts.Items)
             {
-                // This is a substring test on the raw category string, so one category name also
-                // matches any longer name that contains it.
-                if (contact.Categories.Contains(category))
+                // Each comma-separated entry is trimmed, as frmMain_Load lists them, and matched
+                // whole, so one category name never matches a longer name that contains it.
+                if (Array.Exists(contact.Categories.Split(','), name => name.Trim() == category))
                 {
                     foundContacts.Add(contact);
                 }
@@ -86,6 +86,14 @@ namespace MobileSMSContact
         {
             // 160 is the same limit as the box's MaxLength, so the count stays between 0 and 160.
             labelSMSMessage.Text = string.Format("SMS Message ({0} characters left)", 160 - textBoxSMSMessage.Text.Length);
+        }
+
+        private void menuItemAbout_Click(object sender, EventArgs e)
+        {
+            using (frmAbout about = new frmAbout())
+            {
+                about.ShowDialog();
+            }
         }
 
         private void menuItemExit_Click(object sender, EventArgs e)
