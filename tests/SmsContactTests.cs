@@ -26,6 +26,7 @@ namespace Enterprise.Tests
                 "\t\t555-0104\tWork",
                 "Dev\tRao\t555-0105\tWorkshop",
                 "Eve\tNg\t\tNone",
+                "Fay\tKim\t555-0106\t",
             });
             File.Delete(outbox);
             Environment.SetEnvironmentVariable("POCKETOUTLOOK_CONTACTS", contacts);
@@ -52,17 +53,22 @@ namespace Enterprise.Tests
         [Fact]
         public void CategoriesAreListedOnceEachTrimmed()
         {
-            Assert.Equal(new[] { "Work", "Family", "Workshop", "None" },
+            Assert.Equal(new[] { "Work", "Family", "Workshop", "None", "" },
                 Find<ComboBox>("comboBoxCategories").Items.Cast<string>());
         }
 
         [Fact]
-        public void ChoosingACategoryListsItsContactsButNotThoseOfALongerName()
+        public void ChoosingACategoryListsOnlyItsOwnContacts()
         {
             Find<ComboBox>("comboBoxCategories").SelectedItem = "Work";
 
             Assert.Equal(new[] { "Ann Lee", "Ben Okafor", "Cara Diaz", " " },
                 Find<ListBox>("listBoxContacts").Items.Cast<string>());
+
+            // The blank entry is that of contacts with no category, not a match for every contact.
+            Find<ComboBox>("comboBoxCategories").SelectedItem = "";
+
+            Assert.Equal(new[] { "Fay Kim" }, Find<ListBox>("listBoxContacts").Items.Cast<string>());
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -36,17 +37,23 @@ namespace WpfApplication1
 
     private void Button_Click(object sender, RoutedEventArgs e)
     {
-      webBrowser1.Navigate(txtUrl.Text);
+      Uri address;
+      if (Uri.TryCreate(txtUrl.Text, UriKind.Absolute, out address))
+        webBrowser1.Navigate(address);
+      else
+        txtStatus.Text = "Invalid address...";
     }
 
     private void Button_Click_1(object sender, RoutedEventArgs e)
     {
-      webBrowser1.GoBack();
+      if (webBrowser1.CanGoBack)
+        webBrowser1.GoBack();
     }
 
     private void Button_Click_2(object sender, RoutedEventArgs e)
     {
-      webBrowser1.GoForward();
+      if (webBrowser1.CanGoForward)
+        webBrowser1.GoForward();
     }
 
     private void txtUrl_KeyUp(object sender, System.Windows.Input.KeyEventArgs e)
@@ -54,7 +61,11 @@ namespace WpfApplication1
       // Only Return navigates, so ordinary typing in the box never starts a load.
       if (e.Key == Key.Return)
       {
-        webBrowser1.Navigate(txtUrl.Text);
+        Uri address;
+        if (Uri.TryCreate(txtUrl.Text, UriKind.Absolute, out address))
+          webBrowser1.Navigate(address);
+        else
+          txtStatus.Text = "Invalid address...";
       }
     }
   }

@@ -29,6 +29,10 @@ namespace MobileSMSContact
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                outlookSession.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -8,9 +8,16 @@ using System.IO;
 
 namespace Microsoft.WindowsMobile.PocketOutlook
 {
-    public class OutlookSession
+    public class OutlookSession : IDisposable
     {
         public ContactFolder Contacts { get; } = new ContactFolder();
+
+        /// <summary>
+        /// The file is opened only while it is read, so there is nothing to release.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 
     public class ContactFolder
