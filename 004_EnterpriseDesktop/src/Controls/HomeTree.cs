@@ -14,8 +14,7 @@ namespace EnterpriseDesktop.Controls
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            string node = e.Node.Name.ToString();
-            switch(node)
+            switch(e.Node.Name)
             {
                 // Labels must equal the node Name values set in InitializeComponent; any other
                 // node opens nothing.
