@@ -84,8 +84,8 @@ namespace MobileSMSContact
 
         private void textBoxSMSMessage_TextChanged(object sender, EventArgs e)
         {
-            // 160 is the same limit as the box's MaxLength, so the count stays between 0 and 160.
-            labelSMSMessage.Text = string.Format("SMS Message ({0} characters left)", 160 - textBoxSMSMessage.Text.Length);
+            // The count is taken from the box's MaxLength, so it stays between 0 and that limit.
+            labelSMSMessage.Text = string.Format("SMS Message ({0} characters left)", textBoxSMSMessage.MaxLength - textBoxSMSMessage.Text.Length);
         }
 
         private void menuItemAbout_Click(object sender, EventArgs e)
@@ -115,14 +115,14 @@ namespace MobileSMSContact
             if (comboBoxCategories.SelectedItem == null)
                 return;
 
-            List<Microsoft.WindowsMobile.PocketOutlook.Contact> CategoryContacts = 
+            List<Microsoft.WindowsMobile.PocketOutlook.Contact> categoryContacts = 
                 GetContacts(comboBoxCategories.SelectedItem.ToString());
 
             Microsoft.WindowsMobile.PocketOutlook.SmsMessage smsMessage =
                 new Microsoft.WindowsMobile.PocketOutlook.SmsMessage();
             smsMessage.Body = textBoxSMSMessage.Text;
 
-            foreach (Microsoft.WindowsMobile.PocketOutlook.Contact categoryContact in CategoryContacts)
+            foreach (Microsoft.WindowsMobile.PocketOutlook.Contact categoryContact in categoryContacts)
             {
                 string name = string.Format("{0} {1}", categoryContact.FirstName, categoryContact.LastName).Trim();
                 string mobile = categoryContact.MobileTelephoneNumber;
